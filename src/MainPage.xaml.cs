@@ -26,9 +26,9 @@ namespace TileViewTest
             TradeData stockData = e.DataPoint.DataItem as TradeData;
             var toolTipControl = new StockToolTipControl();
 
-            // Fraction from open to close, positive when the price falls: open 50, close 45 gives
-            // 1 - 0.9 = 0.1.
-            toolTipControl.ChangeNetPercent = 1.0 - (stockData.Close / stockData.Open);
+            // Fraction from open to close, negative when the price falls: open 50, close 45 gives
+            // 0.9 - 1 = -0.1.
+            toolTipControl.ChangeNetPercent = (stockData.Close / stockData.Open) - 1.0;
             toolTipControl.Volume = stockData.Volume;
             toolTipControl.OneYearTargetEst = stockData.Close * 1.1;
             toolTipControl.PERatio = 16.8;
@@ -42,7 +42,7 @@ namespace TileViewTest
         private void MyAnimatedRectangle_MouseEnter(object sender, MouseEventArgs e)
         {
             // Begin the animation.
-            myStoryboard.Begin();
+            ((System.Windows.Media.Animation.Storyboard)rootElement.Resources["myStoryboard"]).Begin(MyAnimatedRectangle);
         }
     }
 
